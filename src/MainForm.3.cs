@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace FormsApp
@@ -7,21 +8,21 @@ namespace FormsApp
 	{
 		private void frm749_Load(object sender, EventArgs e)
 		{
+			//lista serijskih portova koji postoje na racunaru
+			cmbSerialPorts.Items.AddRange(SerialPort.GetPortNames());
+
+			//tabela: broj dogadjaja i pet vrednosti, jedan red za svaki od 100 dogadjaja
+			foreach (string column in new[] { "Event", "Day", "Hour", "Minute", "Second", "Output" })
+			{
+				dgv1.Columns.Add(column, column);
+			}
+			dgv1.Columns[0].ReadOnly = true;
+			dgv1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			for (int i = 1; i <= 100; i++)
+			{
+				dgv1.Rows.Add(i.ToString("000"));
+			}
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			// Components are released only for an explicit Dispose; the finalizer path skips them.
-			if (!disposing ? true : components == null)
-			{
-				base.Dispose(disposing);
-			}
-			else
-			{
-				components.Dispose();
-				// The base form is disposed after the components in both branches.
-				base.Dispose(disposing);
-			}
-		}
 	}
 }
