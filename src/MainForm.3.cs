@@ -23,6 +23,5 @@ namespace FormsApp
 				dgv1.Rows.Add(i.ToString("000"));
 			}
 		}
-
 	}
 }
