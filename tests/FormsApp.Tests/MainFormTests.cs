@@ -157,11 +157,11 @@ namespace FormsApp.Tests
         public void HelpOpensThePageBesideTheProgram()
         {
             string viewer = Path.GetTempFileName(), opened = viewer + ".url";
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + opened + ".part && mv " + opened + ".part " + opened + "\n");
             Process.Start("chmod", "+x " + viewer).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 
-            ((ToolStripMenuItem)((MenuStrip)Find<MenuStrip>("menuStrip1")).Items[0]).PerformClick();
+            Find<MenuStrip>("menuStrip1").Items[0].PerformClick();
             for (int i = 0; i < 50 && !File.Exists(opened); i++)
             {
                 Thread.Sleep(100);
