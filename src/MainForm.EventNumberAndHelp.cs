@@ -12,10 +12,8 @@ namespace FormsApp
         /// </summary>
         int GetEventNumber(int row)
         {
-            string eventNumber = "";
-
             // row is zero-based
-            eventNumber = dgv1.Rows[row].Cells[0].Value.ToString();
+            string eventNumber = dgv1.Rows[row].Cells[0].Value.ToString();
 
             // Matching is exact string equality, so only zero-padded three-digit text maps. "42",
             // " 042" or "42.0" all fall through to 0. For example, "042" gives 41, one less than

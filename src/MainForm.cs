@@ -70,10 +70,8 @@ namespace FormsApp
         //metoda koja u zavisnosti od prosledjene ćelije vraća odgovarajucu numericku vrednost u tipu bajta
         private byte GetByteFromCell(int row, int cell)
         {
-            string value = "";
-
-            //smesta cao string sta se u nalazi u zeljenoj celiji, npr 04
-            value = Convert.ToString(dgv1.Rows[row].Cells[cell].Value);
+            //smesta kao string sta se nalazi u zeljenoj celiji, npr 04
+            string value = Convert.ToString(dgv1.Rows[row].Cells[cell].Value);
 
             // "100" is the only three-character value accepted.
             if (value == "100")
