@@ -1,5 +1,3 @@
-using System.Text;
-
 namespace FormsApp
 {
     public partial class MainForm : System.Windows.Forms.Form
