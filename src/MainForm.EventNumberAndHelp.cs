@@ -126,8 +126,6 @@ namespace FormsApp
         /// </summary>
         private void helpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The cell read above has no such guard, so an empty cell or an out-of-range row
-            // throws to the caller.
             try
             {
                 // The path is built from Application.StartupPath, so it follows the install folder
